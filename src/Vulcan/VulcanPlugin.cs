@@ -28,7 +28,7 @@ namespace SymeVex.Vulcan
 
         private void LoadAssets()
         {
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "SymeVex.Vulcan");
+            new Harmony("SymeVex.Vulcan").PatchAll(Assembly.GetExecutingAssembly());
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "SymeVex.Vulcan", "", "", "vulcan", "");
         }
 
