@@ -16,10 +16,6 @@ namespace SymeVex.Vulcan
     {
         internal new static ManualLogSource Logger;
 
-        public VulcanPlugin()
-        {
-        }
-
         private void Awake()
         {
             Logger = base.Logger;
